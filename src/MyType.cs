@@ -161,10 +161,9 @@ internal class MyType {
                                                             dotnetgraphlibrary.dotnetgraph.Open_Graph_Window(numbers_pkg.integer_of(numbers_pkg.make_value__2(1500d)), numbers_pkg.integer_of(numbers_pkg.make_value__2(1500d)));
                                                             dotnetgraphlibrary.dotnetgraph.Set_Window_Title("RAPTORGraph\0");
                                                             dotnetgraphlibrary.dotnetgraph.Wait_For_Mouse_Button((dotnetgraphlibrary.Mouse_Button)numbers_pkg.integer_of(numbers_pkg.make_value__2(0d)));
-                                                            // Unlike the other graphics entries, this branch has
-                                                            // no Wait_For_Mouse_Button or Close_Graph_Window
-                                                            // after the text.
                                                             dotnetgraphlibrary.dotnetgraph.Display_Text(numbers_pkg.integer_of(numbers_pkg.make_value__2(350d)), numbers_pkg.integer_of(numbers_pkg.make_value__2(500d)), numbers_pkg.string_of(numbers_pkg.make_string_value("diablos hermano ya 15 años viejo eso si es epico feliz cumpleaños")), (dotnetgraphlibrary.Color_Type)numbers_pkg.integer_of(numbers_pkg.make_value__2(0d)));
+                                                            dotnetgraphlibrary.dotnetgraph.Wait_For_Mouse_Button((dotnetgraphlibrary.Mouse_Button)numbers_pkg.integer_of(numbers_pkg.make_value__2(0d)));
+                                                            dotnetgraphlibrary.dotnetgraph.Close_Graph_Window();
                                                         } else {
                                                             if (numbers_pkg.Oeq(choice, numbers_pkg.make_value__2(13d))) {
                                                                 // This loop exits only when the answer equals 13.
@@ -208,6 +207,8 @@ internal class MyType {
                                                                 dotnetgraphlibrary.dotnetgraph.Wait_For_Mouse_Button((dotnetgraphlibrary.Mouse_Button)numbers_pkg.integer_of(numbers_pkg.make_value__2(0d)));
                                                                 dotnetgraphlibrary.dotnetgraph.Wait_For_Mouse_Button((dotnetgraphlibrary.Mouse_Button)numbers_pkg.integer_of(numbers_pkg.make_value__2(0d)));
                                                                 dotnetgraphlibrary.dotnetgraph.Display_Text(numbers_pkg.integer_of(numbers_pkg.make_value__2(350d)), numbers_pkg.integer_of(numbers_pkg.make_value__2(400d)), numbers_pkg.string_of(numbers_pkg.make_string_value("no mentiras feli cumpleaños")), (dotnetgraphlibrary.Color_Type)numbers_pkg.integer_of(numbers_pkg.make_value__2(0d)));
+                                                                dotnetgraphlibrary.dotnetgraph.Wait_For_Mouse_Button((dotnetgraphlibrary.Mouse_Button)numbers_pkg.integer_of(numbers_pkg.make_value__2(0d)));
+                                                                dotnetgraphlibrary.dotnetgraph.Close_Graph_Window();
                                                             }
                                                         }
                                                     }

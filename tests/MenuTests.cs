@@ -80,17 +80,16 @@ public class MenuTests {
     }
 
     [Fact]
-    public void ChoiceTwelveLeavesItsWindowOpen() {
-        string output = Run("no\n12\n\nsi\n");
-        AssertInOrder(output, "click", "350, 500: diablos hermano ya 15 años viejo eso si es epico feliz cumpleaños");
-        Assert.DoesNotContain("closed", output);
+    public void ChoiceTwelveClosesItsWindowAfterTheNextClick() {
+        AssertInOrder(Run("no\n12\n\n\nsi\nsi\n"),
+            "click", "350, 500: diablos hermano ya 15 años viejo eso si es epico feliz cumpleaños", "click", "closed", "quiere cerrar");
     }
 
     [Fact]
     public void TheSumIsAskedAgainUntilItIsThirteen() {
-        string output = Run("no\n13\n4\n\n13\n\n\nsi\n");
+        string output = Run("no\n13\n4\n\n13\n\n\n\nsi\nsi\n");
         AssertInOrder(output, "cuanto es 12 + 1", "no eso no da la suma, aprenda a sumar y vuelvalo a intentar", "click", "closed",
-            "cuanto es 12 + 1", "opened", "click", "click", "350, 400: no mentiras feli cumpleaños", "quiere cerrar");
-        Assert.Equal(1, Count(output, "closed"));
+            "cuanto es 12 + 1", "opened", "click", "click", "350, 400: no mentiras feli cumpleaños", "click", "closed", "quiere cerrar");
+        Assert.Equal(2, Count(output, "closed"));
     }
 }
